@@ -1640,4 +1640,640 @@ namespace GeneXus.Programs {
 		private GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter AV45GridStateDynamicFilter ;
 	}
 
+	public class jsonstocksparepartswwexportcsv__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		protected Object[] conditional_P00A42( IGxContext context ,
+		                                     string AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1 ,
+		                                     short AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 ,
+		                                     string AV131Jsonstocksparepartswwds_3_ccsgrupoid1 ,
+		                                     string AV132Jsonstocksparepartswwds_4_sspbodega1 ,
+		                                     long AV133Jsonstocksparepartswwds_5_sspsucursalid1 ,
+		                                     string AV134Jsonstocksparepartswwds_6_ssprecordid1 ,
+		                                     short AV135Jsonstocksparepartswwds_7_ssp_homologado1 ,
+		                                     DateTime AV136Jsonstocksparepartswwds_8_sspcargafecha1 ,
+		                                     DateTime AV137Jsonstocksparepartswwds_9_sspcargafecha_to1 ,
+		                                     string AV138Jsonstocksparepartswwds_10_sspcargahora1 ,
+		                                     bool AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ,
+		                                     string AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2 ,
+		                                     short AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 ,
+		                                     string AV142Jsonstocksparepartswwds_14_ccsgrupoid2 ,
+		                                     string AV143Jsonstocksparepartswwds_15_sspbodega2 ,
+		                                     long AV144Jsonstocksparepartswwds_16_sspsucursalid2 ,
+		                                     string AV145Jsonstocksparepartswwds_17_ssprecordid2 ,
+		                                     short AV146Jsonstocksparepartswwds_18_ssp_homologado2 ,
+		                                     DateTime AV147Jsonstocksparepartswwds_19_sspcargafecha2 ,
+		                                     DateTime AV148Jsonstocksparepartswwds_20_sspcargafecha_to2 ,
+		                                     string AV149Jsonstocksparepartswwds_21_sspcargahora2 ,
+		                                     bool AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ,
+		                                     string AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3 ,
+		                                     short AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 ,
+		                                     string AV153Jsonstocksparepartswwds_25_ccsgrupoid3 ,
+		                                     string AV154Jsonstocksparepartswwds_26_sspbodega3 ,
+		                                     long AV155Jsonstocksparepartswwds_27_sspsucursalid3 ,
+		                                     string AV156Jsonstocksparepartswwds_28_ssprecordid3 ,
+		                                     short AV157Jsonstocksparepartswwds_29_ssp_homologado3 ,
+		                                     DateTime AV158Jsonstocksparepartswwds_30_sspcargafecha3 ,
+		                                     DateTime AV159Jsonstocksparepartswwds_31_sspcargafecha_to3 ,
+		                                     string AV160Jsonstocksparepartswwds_32_sspcargahora3 ,
+		                                     string AV162Jsonstocksparepartswwds_34_tftbcountry_sel ,
+		                                     string AV161Jsonstocksparepartswwds_33_tftbcountry ,
+		                                     string AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel ,
+		                                     string AV163Jsonstocksparepartswwds_35_tfccsgrupoid ,
+		                                     long AV165Jsonstocksparepartswwds_37_tfsspsucursalid ,
+		                                     long AV166Jsonstocksparepartswwds_38_tfsspsucursalid_to ,
+		                                     string AV168Jsonstocksparepartswwds_40_tfssprecordid_sel ,
+		                                     string AV167Jsonstocksparepartswwds_39_tfssprecordid ,
+		                                     DateTime AV169Jsonstocksparepartswwds_41_tfsspvtaprocesofechaenvio ,
+		                                     DateTime AV170Jsonstocksparepartswwds_42_tfsspvtaprocesofechaenvio_to ,
+		                                     long AV171Jsonstocksparepartswwds_43_tfsspempresaid ,
+		                                     long AV172Jsonstocksparepartswwds_44_tfsspempresaid_to ,
+		                                     string AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel ,
+		                                     string AV173Jsonstocksparepartswwds_45_tfsspsucursal ,
+		                                     long AV175Jsonstocksparepartswwds_47_tfsspbodegaid ,
+		                                     long AV176Jsonstocksparepartswwds_48_tfsspbodegaid_to ,
+		                                     string AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel ,
+		                                     string AV177Jsonstocksparepartswwds_49_tfsspcodigo_repuesto ,
+		                                     short AV179Jsonstocksparepartswwds_51_tfssp_homologado ,
+		                                     short AV180Jsonstocksparepartswwds_52_tfssp_homologado_to ,
+		                                     DateTime AV181Jsonstocksparepartswwds_53_tfsspcargafecha ,
+		                                     DateTime AV182Jsonstocksparepartswwds_54_tfsspcargafecha_to ,
+		                                     string AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel ,
+		                                     string AV183Jsonstocksparepartswwds_55_tfsspcargahora ,
+		                                     string A2CCSGrupoID ,
+		                                     string A189SSPBodega ,
+		                                     long A13SSPSucursalId ,
+		                                     string A12SSPRecordId ,
+		                                     short A1019SSP_Homologado ,
+		                                     DateTime A1166SSPCargaFecha ,
+		                                     string A1167SSPCargaHora ,
+		                                     string A1tbCountry ,
+		                                     DateTime A182SSPvtaProcesoFechaEnvio ,
+		                                     long A183SSPEmpresaId ,
+		                                     string A185SSPSucursal ,
+		                                     long A188SSPBodegaId ,
+		                                     string A192SSPCodigo_Repuesto ,
+		                                     short AV29OrderedBy ,
+		                                     bool AV30OrderedDsc )
+		{
+			System.Text.StringBuilder sWhereString = new System.Text.StringBuilder();
+			string scmdbuf;
+			short[] GXv_int1 = new short[81];
+			Object[] GXv_Object2 = new Object[2];
+			scmdbuf = "SELECT SSPCodigo_Repuesto, SSPBodegaId, SSPSucursal, SSPEmpresaId, SSPvtaProcesoFechaEnvio, tbCountry, SSPCargaHora, SSPCargaFecha, SSP_Homologado, SSPRecordId, SSPSucursalId, SSPBodega, CCSGrupoID, SSPNombre_Empresa, SSPSucursalComunaId, SSPSucursalComuna, SSPUbicacionId, SSPUbicacion, SSPDescripcion_Repuesto, SSPCantidad_Repuesto, SSPGrupo_Repuesto, SSPMarca_Repuesto, SSPCUP, SSPPrecio_Venta, SSPFecha_Ultima_Compra, SSPFecha_Ultima_Venta FROM JsonStockSpareParts";
+			// A condition whose guard fails stays out of the statement, and its parameter is flagged
+			// unused, so the provider does not bind it.
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Jsonstocksparepartswwds_3_ccsgrupoid1)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like :lV131Jsonstocksparepartswwds_3_ccsgrupoid1)");
+			else
+				GXv_int1[0] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "CCSGRUPOID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV131Jsonstocksparepartswwds_3_ccsgrupoid1)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like '%' || :lV131Jsonstocksparepartswwds_3_ccsgrupoid1)");
+			else
+				GXv_int1[1] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPBODEGA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV132Jsonstocksparepartswwds_4_sspbodega1)) ) )
+				AddWhere(sWhereString, "(SSPBodega like :lV132Jsonstocksparepartswwds_4_sspbodega1)");
+			else
+				GXv_int1[2] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPBODEGA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV132Jsonstocksparepartswwds_4_sspbodega1)) ) )
+				AddWhere(sWhereString, "(SSPBodega like '%' || :lV132Jsonstocksparepartswwds_4_sspbodega1)");
+			else
+				GXv_int1[3] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPSUCURSALID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV133Jsonstocksparepartswwds_5_sspsucursalid1) ) )
+				AddWhere(sWhereString, "(SSPSucursalId < :AV133Jsonstocksparepartswwds_5_sspsucursalid1)");
+			else
+				GXv_int1[4] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPSUCURSALID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV133Jsonstocksparepartswwds_5_sspsucursalid1) ) )
+				AddWhere(sWhereString, "(SSPSucursalId = :AV133Jsonstocksparepartswwds_5_sspsucursalid1)");
+			else
+				GXv_int1[5] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPSUCURSALID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV133Jsonstocksparepartswwds_5_sspsucursalid1) ) )
+				AddWhere(sWhereString, "(SSPSucursalId > :AV133Jsonstocksparepartswwds_5_sspsucursalid1)");
+			else
+				GXv_int1[6] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPRECORDID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV134Jsonstocksparepartswwds_6_ssprecordid1)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like :lV134Jsonstocksparepartswwds_6_ssprecordid1)");
+			else
+				GXv_int1[7] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPRECORDID") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV134Jsonstocksparepartswwds_6_ssprecordid1)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like '%' || :lV134Jsonstocksparepartswwds_6_ssprecordid1)");
+			else
+				GXv_int1[8] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSP_HOMOLOGADO") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (0==AV135Jsonstocksparepartswwds_7_ssp_homologado1) ) )
+				AddWhere(sWhereString, "(SSP_Homologado < :AV135Jsonstocksparepartswwds_7_ssp_homologado1)");
+			else
+				GXv_int1[9] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSP_HOMOLOGADO") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (0==AV135Jsonstocksparepartswwds_7_ssp_homologado1) ) )
+				AddWhere(sWhereString, "(SSP_Homologado = :AV135Jsonstocksparepartswwds_7_ssp_homologado1)");
+			else
+				GXv_int1[10] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSP_HOMOLOGADO") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (0==AV135Jsonstocksparepartswwds_7_ssp_homologado1) ) )
+				AddWhere(sWhereString, "(SSP_Homologado > :AV135Jsonstocksparepartswwds_7_ssp_homologado1)");
+			else
+				GXv_int1[11] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAFECHA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! (DateTime.MinValue==AV136Jsonstocksparepartswwds_8_sspcargafecha1) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha < :AV136Jsonstocksparepartswwds_8_sspcargafecha1)");
+			else
+				GXv_int1[12] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAFECHA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! (DateTime.MinValue==AV136Jsonstocksparepartswwds_8_sspcargafecha1) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha = :AV136Jsonstocksparepartswwds_8_sspcargafecha1)");
+			else
+				GXv_int1[13] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAFECHA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 2 ) && ( ! (DateTime.MinValue==AV136Jsonstocksparepartswwds_8_sspcargafecha1) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha > :AV136Jsonstocksparepartswwds_8_sspcargafecha1)");
+			else
+				GXv_int1[14] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAFECHA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV136Jsonstocksparepartswwds_8_sspcargafecha1) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha >= :AV136Jsonstocksparepartswwds_8_sspcargafecha1)");
+			else
+				GXv_int1[15] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAFECHA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 3 ) && ( ! (DateTime.MinValue==AV137Jsonstocksparepartswwds_9_sspcargafecha_to1) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha <= :AV137Jsonstocksparepartswwds_9_sspcargafecha_to1)");
+			else
+				GXv_int1[16] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAHORA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Jsonstocksparepartswwds_10_sspcargahora1)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like :lV138Jsonstocksparepartswwds_10_sspcargahora1)");
+			else
+				GXv_int1[17] = 1;
+			if ( ( StringUtil.StrCmp(AV129Jsonstocksparepartswwds_1_dynamicfiltersselector1, "SSPCARGAHORA") == 0 ) && ( AV130Jsonstocksparepartswwds_2_dynamicfiltersoperator1 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV138Jsonstocksparepartswwds_10_sspcargahora1)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like '%' || :lV138Jsonstocksparepartswwds_10_sspcargahora1)");
+			else
+				GXv_int1[18] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV142Jsonstocksparepartswwds_14_ccsgrupoid2)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like :lV142Jsonstocksparepartswwds_14_ccsgrupoid2)");
+			else
+				GXv_int1[19] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "CCSGRUPOID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV142Jsonstocksparepartswwds_14_ccsgrupoid2)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like '%' || :lV142Jsonstocksparepartswwds_14_ccsgrupoid2)");
+			else
+				GXv_int1[20] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPBODEGA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV143Jsonstocksparepartswwds_15_sspbodega2)) ) )
+				AddWhere(sWhereString, "(SSPBodega like :lV143Jsonstocksparepartswwds_15_sspbodega2)");
+			else
+				GXv_int1[21] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPBODEGA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV143Jsonstocksparepartswwds_15_sspbodega2)) ) )
+				AddWhere(sWhereString, "(SSPBodega like '%' || :lV143Jsonstocksparepartswwds_15_sspbodega2)");
+			else
+				GXv_int1[22] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPSUCURSALID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV144Jsonstocksparepartswwds_16_sspsucursalid2) ) )
+				AddWhere(sWhereString, "(SSPSucursalId < :AV144Jsonstocksparepartswwds_16_sspsucursalid2)");
+			else
+				GXv_int1[23] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPSUCURSALID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV144Jsonstocksparepartswwds_16_sspsucursalid2) ) )
+				AddWhere(sWhereString, "(SSPSucursalId = :AV144Jsonstocksparepartswwds_16_sspsucursalid2)");
+			else
+				GXv_int1[24] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPSUCURSALID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV144Jsonstocksparepartswwds_16_sspsucursalid2) ) )
+				AddWhere(sWhereString, "(SSPSucursalId > :AV144Jsonstocksparepartswwds_16_sspsucursalid2)");
+			else
+				GXv_int1[25] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPRECORDID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV145Jsonstocksparepartswwds_17_ssprecordid2)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like :lV145Jsonstocksparepartswwds_17_ssprecordid2)");
+			else
+				GXv_int1[26] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPRECORDID") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV145Jsonstocksparepartswwds_17_ssprecordid2)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like '%' || :lV145Jsonstocksparepartswwds_17_ssprecordid2)");
+			else
+				GXv_int1[27] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSP_HOMOLOGADO") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! (0==AV146Jsonstocksparepartswwds_18_ssp_homologado2) ) )
+				AddWhere(sWhereString, "(SSP_Homologado < :AV146Jsonstocksparepartswwds_18_ssp_homologado2)");
+			else
+				GXv_int1[28] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSP_HOMOLOGADO") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! (0==AV146Jsonstocksparepartswwds_18_ssp_homologado2) ) )
+				AddWhere(sWhereString, "(SSP_Homologado = :AV146Jsonstocksparepartswwds_18_ssp_homologado2)");
+			else
+				GXv_int1[29] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSP_HOMOLOGADO") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 2 ) && ( ! (0==AV146Jsonstocksparepartswwds_18_ssp_homologado2) ) )
+				AddWhere(sWhereString, "(SSP_Homologado > :AV146Jsonstocksparepartswwds_18_ssp_homologado2)");
+			else
+				GXv_int1[30] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAFECHA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! (DateTime.MinValue==AV147Jsonstocksparepartswwds_19_sspcargafecha2) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha < :AV147Jsonstocksparepartswwds_19_sspcargafecha2)");
+			else
+				GXv_int1[31] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAFECHA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! (DateTime.MinValue==AV147Jsonstocksparepartswwds_19_sspcargafecha2) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha = :AV147Jsonstocksparepartswwds_19_sspcargafecha2)");
+			else
+				GXv_int1[32] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAFECHA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 2 ) && ( ! (DateTime.MinValue==AV147Jsonstocksparepartswwds_19_sspcargafecha2) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha > :AV147Jsonstocksparepartswwds_19_sspcargafecha2)");
+			else
+				GXv_int1[33] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAFECHA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV147Jsonstocksparepartswwds_19_sspcargafecha2) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha >= :AV147Jsonstocksparepartswwds_19_sspcargafecha2)");
+			else
+				GXv_int1[34] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAFECHA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 3 ) && ( ! (DateTime.MinValue==AV148Jsonstocksparepartswwds_20_sspcargafecha_to2) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha <= :AV148Jsonstocksparepartswwds_20_sspcargafecha_to2)");
+			else
+				GXv_int1[35] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAHORA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV149Jsonstocksparepartswwds_21_sspcargahora2)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like :lV149Jsonstocksparepartswwds_21_sspcargahora2)");
+			else
+				GXv_int1[36] = 1;
+			if ( ( AV139Jsonstocksparepartswwds_11_dynamicfiltersenabled2 ) && ( StringUtil.StrCmp(AV140Jsonstocksparepartswwds_12_dynamicfiltersselector2, "SSPCARGAHORA") == 0 ) && ( AV141Jsonstocksparepartswwds_13_dynamicfiltersoperator2 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV149Jsonstocksparepartswwds_21_sspcargahora2)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like '%' || :lV149Jsonstocksparepartswwds_21_sspcargahora2)");
+			else
+				GXv_int1[37] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV153Jsonstocksparepartswwds_25_ccsgrupoid3)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like :lV153Jsonstocksparepartswwds_25_ccsgrupoid3)");
+			else
+				GXv_int1[38] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "CCSGRUPOID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV153Jsonstocksparepartswwds_25_ccsgrupoid3)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like '%' || :lV153Jsonstocksparepartswwds_25_ccsgrupoid3)");
+			else
+				GXv_int1[39] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPBODEGA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV154Jsonstocksparepartswwds_26_sspbodega3)) ) )
+				AddWhere(sWhereString, "(SSPBodega like :lV154Jsonstocksparepartswwds_26_sspbodega3)");
+			else
+				GXv_int1[40] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPBODEGA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV154Jsonstocksparepartswwds_26_sspbodega3)) ) )
+				AddWhere(sWhereString, "(SSPBodega like '%' || :lV154Jsonstocksparepartswwds_26_sspbodega3)");
+			else
+				GXv_int1[41] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPSUCURSALID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV155Jsonstocksparepartswwds_27_sspsucursalid3) ) )
+				AddWhere(sWhereString, "(SSPSucursalId < :AV155Jsonstocksparepartswwds_27_sspsucursalid3)");
+			else
+				GXv_int1[42] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPSUCURSALID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV155Jsonstocksparepartswwds_27_sspsucursalid3) ) )
+				AddWhere(sWhereString, "(SSPSucursalId = :AV155Jsonstocksparepartswwds_27_sspsucursalid3)");
+			else
+				GXv_int1[43] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPSUCURSALID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV155Jsonstocksparepartswwds_27_sspsucursalid3) ) )
+				AddWhere(sWhereString, "(SSPSucursalId > :AV155Jsonstocksparepartswwds_27_sspsucursalid3)");
+			else
+				GXv_int1[44] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPRECORDID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV156Jsonstocksparepartswwds_28_ssprecordid3)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like :lV156Jsonstocksparepartswwds_28_ssprecordid3)");
+			else
+				GXv_int1[45] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPRECORDID") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV156Jsonstocksparepartswwds_28_ssprecordid3)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like '%' || :lV156Jsonstocksparepartswwds_28_ssprecordid3)");
+			else
+				GXv_int1[46] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSP_HOMOLOGADO") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! (0==AV157Jsonstocksparepartswwds_29_ssp_homologado3) ) )
+				AddWhere(sWhereString, "(SSP_Homologado < :AV157Jsonstocksparepartswwds_29_ssp_homologado3)");
+			else
+				GXv_int1[47] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSP_HOMOLOGADO") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! (0==AV157Jsonstocksparepartswwds_29_ssp_homologado3) ) )
+				AddWhere(sWhereString, "(SSP_Homologado = :AV157Jsonstocksparepartswwds_29_ssp_homologado3)");
+			else
+				GXv_int1[48] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSP_HOMOLOGADO") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 2 ) && ( ! (0==AV157Jsonstocksparepartswwds_29_ssp_homologado3) ) )
+				AddWhere(sWhereString, "(SSP_Homologado > :AV157Jsonstocksparepartswwds_29_ssp_homologado3)");
+			else
+				GXv_int1[49] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAFECHA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! (DateTime.MinValue==AV158Jsonstocksparepartswwds_30_sspcargafecha3) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha < :AV158Jsonstocksparepartswwds_30_sspcargafecha3)");
+			else
+				GXv_int1[50] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAFECHA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! (DateTime.MinValue==AV158Jsonstocksparepartswwds_30_sspcargafecha3) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha = :AV158Jsonstocksparepartswwds_30_sspcargafecha3)");
+			else
+				GXv_int1[51] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAFECHA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 2 ) && ( ! (DateTime.MinValue==AV158Jsonstocksparepartswwds_30_sspcargafecha3) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha > :AV158Jsonstocksparepartswwds_30_sspcargafecha3)");
+			else
+				GXv_int1[52] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAFECHA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV158Jsonstocksparepartswwds_30_sspcargafecha3) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha >= :AV158Jsonstocksparepartswwds_30_sspcargafecha3)");
+			else
+				GXv_int1[53] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAFECHA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 3 ) && ( ! (DateTime.MinValue==AV159Jsonstocksparepartswwds_31_sspcargafecha_to3) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha <= :AV159Jsonstocksparepartswwds_31_sspcargafecha_to3)");
+			else
+				GXv_int1[54] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAHORA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 0 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160Jsonstocksparepartswwds_32_sspcargahora3)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like :lV160Jsonstocksparepartswwds_32_sspcargahora3)");
+			else
+				GXv_int1[55] = 1;
+			if ( ( AV150Jsonstocksparepartswwds_22_dynamicfiltersenabled3 ) && ( StringUtil.StrCmp(AV151Jsonstocksparepartswwds_23_dynamicfiltersselector3, "SSPCARGAHORA") == 0 ) && ( AV152Jsonstocksparepartswwds_24_dynamicfiltersoperator3 == 1 ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160Jsonstocksparepartswwds_32_sspcargahora3)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like '%' || :lV160Jsonstocksparepartswwds_32_sspcargahora3)");
+			else
+				GXv_int1[56] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV162Jsonstocksparepartswwds_34_tftbcountry_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161Jsonstocksparepartswwds_33_tftbcountry)) ) )
+				AddWhere(sWhereString, "(tbCountry like :lV161Jsonstocksparepartswwds_33_tftbcountry)");
+			else
+				GXv_int1[57] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV162Jsonstocksparepartswwds_34_tftbcountry_sel)) ) )
+				AddWhere(sWhereString, "(tbCountry = ( :AV162Jsonstocksparepartswwds_34_tftbcountry_sel))");
+			else
+				GXv_int1[58] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV163Jsonstocksparepartswwds_35_tfccsgrupoid)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID like :lV163Jsonstocksparepartswwds_35_tfccsgrupoid)");
+			else
+				GXv_int1[59] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel)) ) )
+				AddWhere(sWhereString, "(CCSGrupoID = ( :AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel))");
+			else
+				GXv_int1[60] = 1;
+			if ( ( ! (0==AV165Jsonstocksparepartswwds_37_tfsspsucursalid) ) )
+				AddWhere(sWhereString, "(SSPSucursalId >= :AV165Jsonstocksparepartswwds_37_tfsspsucursalid)");
+			else
+				GXv_int1[61] = 1;
+			if ( ( ! (0==AV166Jsonstocksparepartswwds_38_tfsspsucursalid_to) ) )
+				AddWhere(sWhereString, "(SSPSucursalId <= :AV166Jsonstocksparepartswwds_38_tfsspsucursalid_to)");
+			else
+				GXv_int1[62] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV168Jsonstocksparepartswwds_40_tfssprecordid_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV167Jsonstocksparepartswwds_39_tfssprecordid)) ) )
+				AddWhere(sWhereString, "(SSPRecordId like :lV167Jsonstocksparepartswwds_39_tfssprecordid)");
+			else
+				GXv_int1[63] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV168Jsonstocksparepartswwds_40_tfssprecordid_sel)) ) )
+				AddWhere(sWhereString, "(SSPRecordId = ( :AV168Jsonstocksparepartswwds_40_tfssprecordid_sel))");
+			else
+				GXv_int1[64] = 1;
+			if ( ( ! (DateTime.MinValue==AV169Jsonstocksparepartswwds_41_tfsspvtaprocesofechaenvio) ) )
+				AddWhere(sWhereString, "(SSPvtaProcesoFechaEnvio >= :AV169Jsonstocksparepartswwds_41_tfsspvtaprocesofechaenvio)");
+			else
+				GXv_int1[65] = 1;
+			if ( ( ! (DateTime.MinValue==AV170Jsonstocksparepartswwds_42_tfsspvtaprocesofechaenvio_to) ) )
+				AddWhere(sWhereString, "(SSPvtaProcesoFechaEnvio <= :AV170Jsonstocksparepartswwds_42_tfsspvtaprocesofechaenvio_to)");
+			else
+				GXv_int1[66] = 1;
+			if ( ( ! (0==AV171Jsonstocksparepartswwds_43_tfsspempresaid) ) )
+				AddWhere(sWhereString, "(SSPEmpresaId >= :AV171Jsonstocksparepartswwds_43_tfsspempresaid)");
+			else
+				GXv_int1[67] = 1;
+			if ( ( ! (0==AV172Jsonstocksparepartswwds_44_tfsspempresaid_to) ) )
+				AddWhere(sWhereString, "(SSPEmpresaId <= :AV172Jsonstocksparepartswwds_44_tfsspempresaid_to)");
+			else
+				GXv_int1[68] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV173Jsonstocksparepartswwds_45_tfsspsucursal)) ) )
+				AddWhere(sWhereString, "(SSPSucursal like :lV173Jsonstocksparepartswwds_45_tfsspsucursal)");
+			else
+				GXv_int1[69] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel)) ) )
+				AddWhere(sWhereString, "(SSPSucursal = ( :AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel))");
+			else
+				GXv_int1[70] = 1;
+			if ( ( ! (0==AV175Jsonstocksparepartswwds_47_tfsspbodegaid) ) )
+				AddWhere(sWhereString, "(SSPBodegaId >= :AV175Jsonstocksparepartswwds_47_tfsspbodegaid)");
+			else
+				GXv_int1[71] = 1;
+			if ( ( ! (0==AV176Jsonstocksparepartswwds_48_tfsspbodegaid_to) ) )
+				AddWhere(sWhereString, "(SSPBodegaId <= :AV176Jsonstocksparepartswwds_48_tfsspbodegaid_to)");
+			else
+				GXv_int1[72] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV177Jsonstocksparepartswwds_49_tfsspcodigo_repuesto)) ) )
+				AddWhere(sWhereString, "(SSPCodigo_Repuesto like :lV177Jsonstocksparepartswwds_49_tfsspcodigo_repuesto)");
+			else
+				GXv_int1[73] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel)) ) )
+				AddWhere(sWhereString, "(SSPCodigo_Repuesto = ( :AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel))");
+			else
+				GXv_int1[74] = 1;
+			if ( ( ! (0==AV179Jsonstocksparepartswwds_51_tfssp_homologado) ) )
+				AddWhere(sWhereString, "(SSP_Homologado >= :AV179Jsonstocksparepartswwds_51_tfssp_homologado)");
+			else
+				GXv_int1[75] = 1;
+			if ( ( ! (0==AV180Jsonstocksparepartswwds_52_tfssp_homologado_to) ) )
+				AddWhere(sWhereString, "(SSP_Homologado <= :AV180Jsonstocksparepartswwds_52_tfssp_homologado_to)");
+			else
+				GXv_int1[76] = 1;
+			if ( ( ! (DateTime.MinValue==AV181Jsonstocksparepartswwds_53_tfsspcargafecha) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha >= :AV181Jsonstocksparepartswwds_53_tfsspcargafecha)");
+			else
+				GXv_int1[77] = 1;
+			if ( ( ! (DateTime.MinValue==AV182Jsonstocksparepartswwds_54_tfsspcargafecha_to) ) )
+				AddWhere(sWhereString, "(SSPCargaFecha <= :AV182Jsonstocksparepartswwds_54_tfsspcargafecha_to)");
+			else
+				GXv_int1[78] = 1;
+			if ( ( String.IsNullOrEmpty(StringUtil.RTrim( AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel)) ) && ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV183Jsonstocksparepartswwds_55_tfsspcargahora)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora like :lV183Jsonstocksparepartswwds_55_tfsspcargahora)");
+			else
+				GXv_int1[79] = 1;
+			if ( ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel)) ) )
+				AddWhere(sWhereString, "(SSPCargaHora = ( :AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel))");
+			else
+				GXv_int1[80] = 1;
+			scmdbuf += sWhereString;
+			if ( ( AV29OrderedBy == 1 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY tbCountry";
+			else if ( ( AV29OrderedBy == 1 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY tbCountry DESC";
+			else if ( ( AV29OrderedBy == 2 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY CCSGrupoID";
+			else if ( ( AV29OrderedBy == 2 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY CCSGrupoID DESC";
+			else if ( ( AV29OrderedBy == 3 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPSucursalId";
+			else if ( ( AV29OrderedBy == 3 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPSucursalId DESC";
+			else if ( ( AV29OrderedBy == 4 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPRecordId";
+			else if ( ( AV29OrderedBy == 4 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPRecordId DESC";
+			else if ( ( AV29OrderedBy == 5 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPvtaProcesoFechaEnvio";
+			else if ( ( AV29OrderedBy == 5 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPvtaProcesoFechaEnvio DESC";
+			else if ( ( AV29OrderedBy == 6 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPEmpresaId";
+			else if ( ( AV29OrderedBy == 6 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPEmpresaId DESC";
+			else if ( ( AV29OrderedBy == 7 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPSucursal";
+			else if ( ( AV29OrderedBy == 7 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPSucursal DESC";
+			else if ( ( AV29OrderedBy == 8 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPBodegaId";
+			else if ( ( AV29OrderedBy == 8 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPBodegaId DESC";
+			else if ( ( AV29OrderedBy == 9 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCodigo_Repuesto";
+			else if ( ( AV29OrderedBy == 9 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCodigo_Repuesto DESC";
+			else if ( ( AV29OrderedBy == 10 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSP_Homologado";
+			else if ( ( AV29OrderedBy == 10 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSP_Homologado DESC";
+			else if ( ( AV29OrderedBy == 11 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCargaFecha";
+			else if ( ( AV29OrderedBy == 11 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCargaFecha DESC";
+			else if ( ( AV29OrderedBy == 12 ) && ! ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCargaHora";
+			else if ( ( AV29OrderedBy == 12 ) && ( AV30OrderedDsc ) )
+				scmdbuf += " ORDER BY SSPCargaHora DESC";
+			else
+				scmdbuf += " ORDER BY tbCountry, CCSGrupoID, SSPSucursalId, SSPRecordId";
+			GXv_Object2[0] = scmdbuf;
+			GXv_Object2[1] = GXv_int1;
+			return GXv_Object2 ;
+		}
+
+		public override Object [] getDynamicStatement( int cursor ,
+		                                                IGxContext context ,
+		                                                Object [] dynConstraints )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+							return conditional_P00A42(context, (string)dynConstraints[0] , (short)dynConstraints[1] , (string)dynConstraints[2] , (string)dynConstraints[3] , (long)dynConstraints[4] , (string)dynConstraints[5] , (short)dynConstraints[6] , (DateTime)dynConstraints[7] , (DateTime)dynConstraints[8] , (string)dynConstraints[9] , (bool)dynConstraints[10] , (string)dynConstraints[11] , (short)dynConstraints[12] , (string)dynConstraints[13] , (string)dynConstraints[14] , (long)dynConstraints[15] , (string)dynConstraints[16] , (short)dynConstraints[17] , (DateTime)dynConstraints[18] , (DateTime)dynConstraints[19] , (string)dynConstraints[20] , (bool)dynConstraints[21] , (string)dynConstraints[22] , (short)dynConstraints[23] , (string)dynConstraints[24] , (string)dynConstraints[25] , (long)dynConstraints[26] , (string)dynConstraints[27] , (short)dynConstraints[28] , (DateTime)dynConstraints[29] , (DateTime)dynConstraints[30] , (string)dynConstraints[31] , (string)dynConstraints[32] , (string)dynConstraints[33] , (string)dynConstraints[34] , (string)dynConstraints[35] , (long)dynConstraints[36] , (long)dynConstraints[37] , (string)dynConstraints[38] , (string)dynConstraints[39] , (DateTime)dynConstraints[40] , (DateTime)dynConstraints[41] , (long)dynConstraints[42] , (long)dynConstraints[43] , (string)dynConstraints[44] , (string)dynConstraints[45] , (long)dynConstraints[46] , (long)dynConstraints[47] , (string)dynConstraints[48] , (string)dynConstraints[49] , (short)dynConstraints[50] , (short)dynConstraints[51] , (DateTime)dynConstraints[52] , (DateTime)dynConstraints[53] , (string)dynConstraints[54] , (string)dynConstraints[55] , (string)dynConstraints[56] , (string)dynConstraints[57] , (long)dynConstraints[58] , (string)dynConstraints[59] , (short)dynConstraints[60] , (DateTime)dynConstraints[61] , (string)dynConstraints[62] , (string)dynConstraints[63] , (DateTime)dynConstraints[64] , (long)dynConstraints[65] , (string)dynConstraints[66] , (long)dynConstraints[67] , (string)dynConstraints[68] , (short)dynConstraints[69] , (bool)dynConstraints[70]);
+			}
+			return base.getDynamicStatement(cursor, context, dynConstraints);
+		}
+
+		public CursorDef[] getCursors( )
+		{
+			cursorDefinitions();
+			return def;
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00A42;
+				prmP00A42 = new Object[] {
+				new ParDef("lV131Jsonstocksparepartswwds_3_ccsgrupoid1",GXType.Char,20,0) ,
+				new ParDef("lV131Jsonstocksparepartswwds_3_ccsgrupoid1",GXType.Char,20,0) ,
+				new ParDef("lV132Jsonstocksparepartswwds_4_sspbodega1",GXType.VarChar,100,0) ,
+				new ParDef("lV132Jsonstocksparepartswwds_4_sspbodega1",GXType.VarChar,100,0) ,
+				new ParDef("AV133Jsonstocksparepartswwds_5_sspsucursalid1",GXType.Int64,10,0) ,
+				new ParDef("AV133Jsonstocksparepartswwds_5_sspsucursalid1",GXType.Int64,10,0) ,
+				new ParDef("AV133Jsonstocksparepartswwds_5_sspsucursalid1",GXType.Int64,10,0) ,
+				new ParDef("lV134Jsonstocksparepartswwds_6_ssprecordid1",GXType.Char,30,0) ,
+				new ParDef("lV134Jsonstocksparepartswwds_6_ssprecordid1",GXType.Char,30,0) ,
+				new ParDef("AV135Jsonstocksparepartswwds_7_ssp_homologado1",GXType.Int16,1,0) ,
+				new ParDef("AV135Jsonstocksparepartswwds_7_ssp_homologado1",GXType.Int16,1,0) ,
+				new ParDef("AV135Jsonstocksparepartswwds_7_ssp_homologado1",GXType.Int16,1,0) ,
+				new ParDef("AV136Jsonstocksparepartswwds_8_sspcargafecha1",GXType.Date,8,0) ,
+				new ParDef("AV136Jsonstocksparepartswwds_8_sspcargafecha1",GXType.Date,8,0) ,
+				new ParDef("AV136Jsonstocksparepartswwds_8_sspcargafecha1",GXType.Date,8,0) ,
+				new ParDef("AV136Jsonstocksparepartswwds_8_sspcargafecha1",GXType.Date,8,0) ,
+				new ParDef("AV137Jsonstocksparepartswwds_9_sspcargafecha_to1",GXType.Date,8,0) ,
+				new ParDef("lV138Jsonstocksparepartswwds_10_sspcargahora1",GXType.Char,8,0) ,
+				new ParDef("lV138Jsonstocksparepartswwds_10_sspcargahora1",GXType.Char,8,0) ,
+				new ParDef("lV142Jsonstocksparepartswwds_14_ccsgrupoid2",GXType.Char,20,0) ,
+				new ParDef("lV142Jsonstocksparepartswwds_14_ccsgrupoid2",GXType.Char,20,0) ,
+				new ParDef("lV143Jsonstocksparepartswwds_15_sspbodega2",GXType.VarChar,100,0) ,
+				new ParDef("lV143Jsonstocksparepartswwds_15_sspbodega2",GXType.VarChar,100,0) ,
+				new ParDef("AV144Jsonstocksparepartswwds_16_sspsucursalid2",GXType.Int64,10,0) ,
+				new ParDef("AV144Jsonstocksparepartswwds_16_sspsucursalid2",GXType.Int64,10,0) ,
+				new ParDef("AV144Jsonstocksparepartswwds_16_sspsucursalid2",GXType.Int64,10,0) ,
+				new ParDef("lV145Jsonstocksparepartswwds_17_ssprecordid2",GXType.Char,30,0) ,
+				new ParDef("lV145Jsonstocksparepartswwds_17_ssprecordid2",GXType.Char,30,0) ,
+				new ParDef("AV146Jsonstocksparepartswwds_18_ssp_homologado2",GXType.Int16,1,0) ,
+				new ParDef("AV146Jsonstocksparepartswwds_18_ssp_homologado2",GXType.Int16,1,0) ,
+				new ParDef("AV146Jsonstocksparepartswwds_18_ssp_homologado2",GXType.Int16,1,0) ,
+				new ParDef("AV147Jsonstocksparepartswwds_19_sspcargafecha2",GXType.Date,8,0) ,
+				new ParDef("AV147Jsonstocksparepartswwds_19_sspcargafecha2",GXType.Date,8,0) ,
+				new ParDef("AV147Jsonstocksparepartswwds_19_sspcargafecha2",GXType.Date,8,0) ,
+				new ParDef("AV147Jsonstocksparepartswwds_19_sspcargafecha2",GXType.Date,8,0) ,
+				new ParDef("AV148Jsonstocksparepartswwds_20_sspcargafecha_to2",GXType.Date,8,0) ,
+				new ParDef("lV149Jsonstocksparepartswwds_21_sspcargahora2",GXType.Char,8,0) ,
+				new ParDef("lV149Jsonstocksparepartswwds_21_sspcargahora2",GXType.Char,8,0) ,
+				new ParDef("lV153Jsonstocksparepartswwds_25_ccsgrupoid3",GXType.Char,20,0) ,
+				new ParDef("lV153Jsonstocksparepartswwds_25_ccsgrupoid3",GXType.Char,20,0) ,
+				new ParDef("lV154Jsonstocksparepartswwds_26_sspbodega3",GXType.VarChar,100,0) ,
+				new ParDef("lV154Jsonstocksparepartswwds_26_sspbodega3",GXType.VarChar,100,0) ,
+				new ParDef("AV155Jsonstocksparepartswwds_27_sspsucursalid3",GXType.Int64,10,0) ,
+				new ParDef("AV155Jsonstocksparepartswwds_27_sspsucursalid3",GXType.Int64,10,0) ,
+				new ParDef("AV155Jsonstocksparepartswwds_27_sspsucursalid3",GXType.Int64,10,0) ,
+				new ParDef("lV156Jsonstocksparepartswwds_28_ssprecordid3",GXType.Char,30,0) ,
+				new ParDef("lV156Jsonstocksparepartswwds_28_ssprecordid3",GXType.Char,30,0) ,
+				new ParDef("AV157Jsonstocksparepartswwds_29_ssp_homologado3",GXType.Int16,1,0) ,
+				new ParDef("AV157Jsonstocksparepartswwds_29_ssp_homologado3",GXType.Int16,1,0) ,
+				new ParDef("AV157Jsonstocksparepartswwds_29_ssp_homologado3",GXType.Int16,1,0) ,
+				new ParDef("AV158Jsonstocksparepartswwds_30_sspcargafecha3",GXType.Date,8,0) ,
+				new ParDef("AV158Jsonstocksparepartswwds_30_sspcargafecha3",GXType.Date,8,0) ,
+				new ParDef("AV158Jsonstocksparepartswwds_30_sspcargafecha3",GXType.Date,8,0) ,
+				new ParDef("AV158Jsonstocksparepartswwds_30_sspcargafecha3",GXType.Date,8,0) ,
+				new ParDef("AV159Jsonstocksparepartswwds_31_sspcargafecha_to3",GXType.Date,8,0) ,
+				new ParDef("lV160Jsonstocksparepartswwds_32_sspcargahora3",GXType.Char,8,0) ,
+				new ParDef("lV160Jsonstocksparepartswwds_32_sspcargahora3",GXType.Char,8,0) ,
+				new ParDef("lV161Jsonstocksparepartswwds_33_tftbcountry",GXType.Char,3,0) ,
+				new ParDef("AV162Jsonstocksparepartswwds_34_tftbcountry_sel",GXType.Char,3,0) ,
+				new ParDef("lV163Jsonstocksparepartswwds_35_tfccsgrupoid",GXType.Char,20,0) ,
+				new ParDef("AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel",GXType.Char,20,0) ,
+				new ParDef("AV165Jsonstocksparepartswwds_37_tfsspsucursalid",GXType.Int64,10,0) ,
+				new ParDef("AV166Jsonstocksparepartswwds_38_tfsspsucursalid_to",GXType.Int64,10,0) ,
+				new ParDef("lV167Jsonstocksparepartswwds_39_tfssprecordid",GXType.Char,30,0) ,
+				new ParDef("AV168Jsonstocksparepartswwds_40_tfssprecordid_sel",GXType.Char,30,0) ,
+				new ParDef("AV169Jsonstocksparepartswwds_41_tfsspvtaprocesofechaenvio",GXType.Date,8,0) ,
+				new ParDef("AV170Jsonstocksparepartswwds_42_tfsspvtaprocesofechaenvio_to",GXType.Date,8,0) ,
+				new ParDef("AV171Jsonstocksparepartswwds_43_tfsspempresaid",GXType.Int64,10,0) ,
+				new ParDef("AV172Jsonstocksparepartswwds_44_tfsspempresaid_to",GXType.Int64,10,0) ,
+				new ParDef("lV173Jsonstocksparepartswwds_45_tfsspsucursal",GXType.VarChar,100,0) ,
+				new ParDef("AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel",GXType.VarChar,100,0) ,
+				new ParDef("AV175Jsonstocksparepartswwds_47_tfsspbodegaid",GXType.Int64,10,0) ,
+				new ParDef("AV176Jsonstocksparepartswwds_48_tfsspbodegaid_to",GXType.Int64,10,0) ,
+				new ParDef("lV177Jsonstocksparepartswwds_49_tfsspcodigo_repuesto",GXType.VarChar,100,0) ,
+				new ParDef("AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel",GXType.VarChar,100,0) ,
+				new ParDef("AV179Jsonstocksparepartswwds_51_tfssp_homologado",GXType.Int16,1,0) ,
+				new ParDef("AV180Jsonstocksparepartswwds_52_tfssp_homologado_to",GXType.Int16,1,0) ,
+				new ParDef("AV181Jsonstocksparepartswwds_53_tfsspcargafecha",GXType.Date,8,0) ,
+				new ParDef("AV182Jsonstocksparepartswwds_54_tfsspcargafecha_to",GXType.Date,8,0) ,
+				new ParDef("lV183Jsonstocksparepartswwds_55_tfsspcargahora",GXType.Char,8,0) ,
+				new ParDef("AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel",GXType.Char,8,0)
+				};
+				def= new CursorDef[] {
+					new CursorDef("P00A42", "", prmP00A42)
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+		                        IFieldGetter rslt ,
+		                        Object[] buf )
+		{
+			switch ( cursor )
+			{
+					case 0 :
+						((string[]) buf[0])[0] = rslt.getVarchar(1);
+						((bool[]) buf[1])[0] = rslt.wasNull(1);
+						((long[]) buf[2])[0] = rslt.getLong(2);
+						((bool[]) buf[3])[0] = rslt.wasNull(2);
+						((string[]) buf[4])[0] = rslt.getVarchar(3);
+						((bool[]) buf[5])[0] = rslt.wasNull(3);
+						((long[]) buf[6])[0] = rslt.getLong(4);
+						((bool[]) buf[7])[0] = rslt.wasNull(4);
+						((DateTime[]) buf[8])[0] = rslt.getGXDate(5);
+						((bool[]) buf[9])[0] = rslt.wasNull(5);
+						((string[]) buf[10])[0] = rslt.getString(6, 3);
+						((string[]) buf[11])[0] = rslt.getString(7, 8);
+						((bool[]) buf[12])[0] = rslt.wasNull(7);
+						((DateTime[]) buf[13])[0] = rslt.getGXDate(8);
+						((bool[]) buf[14])[0] = rslt.wasNull(8);
+						((short[]) buf[15])[0] = rslt.getShort(9);
+						((bool[]) buf[16])[0] = rslt.wasNull(9);
+						((string[]) buf[17])[0] = rslt.getString(10, 30);
+						((long[]) buf[18])[0] = rslt.getLong(11);
+						((string[]) buf[19])[0] = rslt.getVarchar(12);
+						((bool[]) buf[20])[0] = rslt.wasNull(12);
+						((string[]) buf[21])[0] = rslt.getString(13, 20);
+						((string[]) buf[22])[0] = rslt.getVarchar(14);
+						((bool[]) buf[23])[0] = rslt.wasNull(14);
+						((long[]) buf[24])[0] = rslt.getLong(15);
+						((bool[]) buf[25])[0] = rslt.wasNull(15);
+						((string[]) buf[26])[0] = rslt.getVarchar(16);
+						((bool[]) buf[27])[0] = rslt.wasNull(16);
+						((long[]) buf[28])[0] = rslt.getLong(17);
+						((bool[]) buf[29])[0] = rslt.wasNull(17);
+						((string[]) buf[30])[0] = rslt.getVarchar(18);
+						((bool[]) buf[31])[0] = rslt.wasNull(18);
+						((string[]) buf[32])[0] = rslt.getVarchar(19);
+						((bool[]) buf[33])[0] = rslt.wasNull(19);
+						((long[]) buf[34])[0] = rslt.getLong(20);
+						((bool[]) buf[35])[0] = rslt.wasNull(20);
+						((string[]) buf[36])[0] = rslt.getVarchar(21);
+						((bool[]) buf[37])[0] = rslt.wasNull(21);
+						((string[]) buf[38])[0] = rslt.getVarchar(22);
+						((bool[]) buf[39])[0] = rslt.wasNull(22);
+						((long[]) buf[40])[0] = rslt.getLong(23);
+						((bool[]) buf[41])[0] = rslt.wasNull(23);
+						((long[]) buf[42])[0] = rslt.getLong(24);
+						((bool[]) buf[43])[0] = rslt.wasNull(24);
+						((DateTime[]) buf[44])[0] = rslt.getGXDate(25);
+						((bool[]) buf[45])[0] = rslt.wasNull(25);
+						((DateTime[]) buf[46])[0] = rslt.getGXDate(26);
+						((bool[]) buf[47])[0] = rslt.wasNull(26);
+						return;
+			}
+		}
+
+	}
+
 }

@@ -1,0 +1,16 @@
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Programs.wwpbaseobjects {
+	public class SdtWWPContext : GxUserType
+	{
+		public SdtWWPContext( )
+		{
+		}
+
+		public SdtWWPContext( IGxContext context )
+		{
+		}
+	}
+
+}
