@@ -24,12 +24,9 @@ up() {
 	su postgres -s /bin/sh -c "$PG/pg_ctl -D '$db' -l '$db/log' -o '-p $2 -k $db -c listen_addresses=127.0.0.1' -w start" >/dev/null || exit 1
 	DBS+=("$db")
 	PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -p "$2" -U postgres -q -v ON_ERROR_STOP=1 -f src/schema.sql || exit 1
-	if [ -n "$6" ]; then
-		setpriv --reuid "$6" --regid "$(id -g "$6")" --clear-groups env HOME="$R/home" \
-			fastcgi-mono-server4 /applications="$5" /socket=tcp:127.0.0.1:$3 >"$R/fastcgi.log" 2>&1 &
-	else
-		fastcgi-mono-server4 /applications="$5" /socket=tcp:127.0.0.1:$3 >"$R/fastcgi.log" 2>&1 &
-	fi
+	local as=()
+	[ -n "$6" ] && as=(setpriv --reuid "$6" --regid "$(id -g "$6")" --clear-groups env HOME="$R/home")
+	"${as[@]}" fastcgi-mono-server4 /applications="$5" /socket=tcp:127.0.0.1:$3 >"$R/fastcgi.log" 2>&1 &
 	PIDS+=($!)
 	mkdir -p "$R/nginx"
 	cat >"$R/nginx/nginx.conf" <<-EOF

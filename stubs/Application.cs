@@ -39,7 +39,6 @@ namespace GeneXus.Application
 		HttpContext http = HttpContext.Current;
 		IGxSession session;
 		string physicalPath;
-		string theme;
 		readonly Dictionary<string, string> cookiesSet = new Dictionary<string, string>( );
 		readonly Dictionary<string, IGxDataStore> dataStores = new Dictionary<string, IGxDataStore>( );
 
@@ -86,7 +85,8 @@ namespace GeneXus.Application
 			http?.Response.Redirect( url, false );
 		}
 
-		public void SetDefaultTheme( string theme ) => this.theme = theme;
+		// The export draws no page, so no theme is applied.
+		public void SetDefaultTheme( string theme ) { }
 
 		// A submitted run goes on after the caller's request has ended: it answers no request, and
 		// keeps the caller's folder and session.
