@@ -168,10 +168,13 @@ namespace GeneXus.Data.NTier
 			readNext( cursor );
 		}
 
+		// Char is bound as character, so trailing blanks count in a comparison neither on the
+		// column's side nor on the value's.
 		static NpgsqlDbType DbType( GXType type )
 		{
 			switch ( type )
 			{
+				case GXType.Char: return NpgsqlDbType.Char;
 				case GXType.Int16: return NpgsqlDbType.Smallint;
 				case GXType.Int64: return NpgsqlDbType.Bigint;
 				case GXType.Date: return NpgsqlDbType.Date;

@@ -73,16 +73,24 @@ namespace GeneXus.Http
 			}
 		}
 
+		// A value that the key did not make, such as a cookie made under another key, gives "".
 		protected string Decrypt64( string value, string key )
 		{
-			byte[] all = Convert.FromBase64String( value );
-			using ( Aes aes = NewAes( key ) )
+			try
 			{
-				byte[] iv = new byte[16];
-				Array.Copy( all, iv, 16 );
-				aes.IV = iv;
-				using ( ICryptoTransform decryptor = aes.CreateDecryptor( ) )
-					return System.Text.Encoding.UTF8.GetString( decryptor.TransformFinalBlock( all, 16, all.Length - 16 ) );
+				byte[] all = Convert.FromBase64String( value );
+				using ( Aes aes = NewAes( key ) )
+				{
+					byte[] iv = new byte[16];
+					Array.Copy( all, iv, 16 );
+					aes.IV = iv;
+					using ( ICryptoTransform decryptor = aes.CreateDecryptor( ) )
+						return System.Text.Encoding.UTF8.GetString( decryptor.TransformFinalBlock( all, 16, all.Length - 16 ) );
+				}
+			}
+			catch ( Exception e ) when ( e is FormatException || e is ArgumentException || e is CryptographicException )
+			{
+				return "";
 			}
 		}
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Threading;
 using GeneXus.Application;
 using GeneXus.Programs;
@@ -28,6 +29,17 @@ namespace Tests
 			Assert.Equal( "CL,G1,10,R1,05/01/2026,7,Santiago,3,C-1,1,10/01/2026,08:00:00,Acme,13,Providencia,Norte,4,A1,'=1+1,x,5,Frenos,Bosch,100,2500,01/01/2026,02/01/2026", string.Join( ",", row.Select( field => field.Trim( ) ) ) );
 		}
 
+		[Fact]
+		public void SessionCookieMadeUnderAnotherServerKeyStillGetsTheFile( )
+		{
+			using ( var client = new HttpClient( new HttpClientHandler { UseCookies = false } ) )
+			{
+				client.DefaultRequestHeaders.Add( "Cookie", "GX_SESSION_ID=SD/WT7yUIso/T1y3Szd+WhIFlu26rUfpzZ7gB7BO6lUNMXtf6gYvX4SmyBOpa9+iHbC6CeYObsmQ9N+DH9Sruw==" );
+				HttpResponseMessage response = client.GetAsync( Site.Url + "/jsonstocksparepartswwexportcsv.aspx" ).Result;
+				Assert.Equal( "JsonStockSparePartsWWExportCSV.csv", response.Content.Headers.ContentDisposition?.FileName );
+			}
+		}
+
 		[Theory]
 		[InlineData( "CCSGRUPOID,0,G", "", 0, false, "R1,R2" )]
 		[InlineData( "SSPBODEGA,1,orte", "", 0, false, "R1,R3" )]
@@ -39,6 +51,7 @@ namespace Tests
 		[InlineData( "", "TFCCSGRUPOID,G|TFSSPSUCURSALID,15,40", 0, false, "R2" )]
 		[InlineData( "", "TFSSPCARGAFECHA,01/01/2026,10/02/2026|TFSSPRECORDID_SEL,R1", 0, false, "R1" )]
 		[InlineData( "", "TFTBCOUNTRY_SEL,AR", 0, false, "R4" )]
+		[InlineData( "", "TFSSPRECORDID_SEL,R2  ", 0, false, "R2" )]
 		[InlineData( "", "", 3, true, "R3,R2,R1" )]
 		public void GridStateInTheSessionFiltersAndOrdersTheRows( string dynamicFilters, string filterValues, int orderedBy, bool descending, string recordIds )
 		{
