@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Web;
+using System.Web.SessionState;
 using GeneXus.Data;
 
 namespace GeneXus.Application
@@ -89,12 +90,13 @@ namespace GeneXus.Application
 		public void SetDefaultTheme( string theme ) { }
 
 		// A submitted run goes on after the caller's request has ended: it answers no request, and
-		// keeps the caller's folder and session.
+		// keeps the caller's folder and session. A web session is copied as it is now, because the
+		// request's session can no longer be read once the request has ended.
 		public void SetSubmitInitialConfig( IGxContext caller )
 		{
 			http = null;
 			physicalPath = caller.GetPhysicalPath( );
-			session = caller.GetSession( );
+			session = caller.HttpContext?.Session != null ? new MemorySession( caller.HttpContext.Session ) : caller.GetSession( );
 		}
 
 		public IGxDataStore GetDataStore( string name )
@@ -124,6 +126,16 @@ namespace GeneXus.Application
 		class MemorySession : IGxSession
 		{
 			readonly Dictionary<string, string> values = new Dictionary<string, string>( );
+
+			public MemorySession( ) { }
+
+			public MemorySession( HttpSessionState state )
+			{
+				foreach ( string key in state.Keys )
+					if ( state[key] is string value )
+						values[key] = value;
+			}
+
 			public string Get( string key ) => values.TryGetValue( key, out string value ) ? value : "";
 		}
 	}

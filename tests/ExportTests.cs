@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Threading;
 using GeneXus.Application;
@@ -122,6 +123,30 @@ namespace Tests
 				Thread.Sleep( 100 );
 			Assert.Equal( lines, File.ReadAllLines( submitted ) );
 			context.CloseConnections( );
+		}
+
+		[Fact]
+		public void ExportSubmittedFromARequestTakesThatRequestsSession( )
+		{
+			// The submitted run may get to the session before or after the request ends; a few
+			// runs show a session that was lost at its end.
+			for ( int run = 0; run < 5; run++ )
+			{
+				using ( var client = new HttpClient( new HttpClientHandler { CookieContainer = new CookieContainer( ) } ) )
+				{
+					client.PostAsync( Site.Url + "/setsession.ashx?JsonStockSparePartsWWGridState", new StringContent( Site.GridState( "", "TFSSPRECORDID_SEL,R2" ) ) ).Result.EnsureSuccessStatusCode( );
+					DateTime start = DateTime.Now;
+					string folder = client.GetStringAsync( Site.Url + "/submitexport.ashx" ).Result;
+					string[] lines = new string[0];
+					for ( int i = 0; i < 100 && lines.Length < 2; i++ )
+					{
+						Thread.Sleep( 100 );
+						string file = Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" ).FirstOrDefault( name => File.GetLastWriteTime( name ) >= start );
+						lines = file == null ? lines : File.ReadAllLines( file );
+					}
+					Assert.Equal( "R2", new Export( null, string.Join( "\n", lines ), null ).Column( "Record ID" ) );
+				}
+			}
 		}
 	}
 }
