@@ -1237,6 +1237,8 @@ namespace GeneXus.Programs {
 			AV51TFCCSGrupoID = "";
 			AV164Jsonstocksparepartswwds_36_tfccsgrupoid_sel = "";
 			AV52TFCCSGrupoID_Sel = "";
+			AV53TFSSPSucursalId = 0;
+			AV54TFSSPSucursalId_To = 0;
 			AV167Jsonstocksparepartswwds_39_tfssprecordid = "";
 			AV55TFSSPRecordId = "";
 			AV168Jsonstocksparepartswwds_40_tfssprecordid_sel = "";
@@ -1245,10 +1247,14 @@ namespace GeneXus.Programs {
 			AV57TFSSPvtaProcesoFechaEnvio = DateTime.MinValue;
 			AV170Jsonstocksparepartswwds_42_tfsspvtaprocesofechaenvio_to = DateTime.MinValue;
 			AV58TFSSPvtaProcesoFechaEnvio_To = DateTime.MinValue;
+			AV59TFSSPEmpresaId = 0;
+			AV60TFSSPEmpresaId_To = 0;
 			AV173Jsonstocksparepartswwds_45_tfsspsucursal = "";
 			AV63TFSSPSucursal = "";
 			AV174Jsonstocksparepartswwds_46_tfsspsucursal_sel = "";
 			AV64TFSSPSucursal_Sel = "";
+			AV69TFSSPBodegaId = 0;
+			AV70TFSSPBodegaId_To = 0;
 			AV177Jsonstocksparepartswwds_49_tfsspcodigo_repuesto = "";
 			AV77TFSSPCodigo_Repuesto = "";
 			AV178Jsonstocksparepartswwds_50_tfsspcodigo_repuesto_sel = "";

@@ -126,6 +126,22 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ProgramRunningOneExportTwiceGetsNoRangeOfTheFirstRun( )
+		{
+			var context = new GxContext( );
+			var export = new jsonstocksparepartswwexportcsv( context );
+			Site.Store( "JsonStockSparePartsWWGridState", Site.GridState( "", "TFSSPSUCURSALID,15,40|TFSSPEMPRESAID,0,5|TFSSPBODEGAID,0,5" ) );
+			export.execute( );
+			Site.Sql( "TRUNCATE UserCustomizations" );
+			foreach ( string old in Directory.GetFiles( context.GetPhysicalPath( ), "JsonStockSparePartsWWExportCSV-*.csv" ) )
+				File.Delete( old );
+			export.execute( );
+			string file = Assert.Single( Directory.GetFiles( context.GetPhysicalPath( ), "JsonStockSparePartsWWExportCSV-*.csv" ) );
+			Assert.Equal( "R1,R2,R3", new Export( null, File.ReadAllText( file ), null ).Column( "Record ID" ) );
+			context.CloseConnections( );
+		}
+
+		[Fact]
 		public void ExportSubmittedFromARequestTakesThatRequestsSession( )
 		{
 			// The submitted run may get to the session before or after the request ends; a few
