@@ -12,7 +12,8 @@ namespace Tests
 {
 	// The test database (the tests' App.config) and the test site that the test command starts
 	// (TEST_URL): "/" grants the export to its user, "/denied" does not, and "/readonly" is a
-	// folder the host may not write. setsession.ashx keeps a posted value in the session.
+	// folder the host may not write. setsession.ashx keeps a posted value in the session, and
+	// submitexport.ashx submits the export from a request.
 	public static class Site
 	{
 		public static readonly string Url = Environment.GetEnvironmentVariable( "TEST_URL" ) ?? "http://127.0.0.1:8081";
