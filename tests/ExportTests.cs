@@ -33,12 +33,10 @@ namespace Tests
 		[Fact]
 		public void SessionCookieMadeUnderAnotherServerKeyStillGetsTheFile( )
 		{
-			using ( var client = new HttpClient( new HttpClientHandler { UseCookies = false } ) )
-			{
-				client.DefaultRequestHeaders.Add( "Cookie", "GX_SESSION_ID=SD/WT7yUIso/T1y3Szd+WhIFlu26rUfpzZ7gB7BO6lUNMXtf6gYvX4SmyBOpa9+iHbC6CeYObsmQ9N+DH9Sruw==" );
-				HttpResponseMessage response = client.GetAsync( Site.Url + "/jsonstocksparepartswwexportcsv.aspx" ).Result;
-				Assert.Equal( "JsonStockSparePartsWWExportCSV.csv", response.Content.Headers.ContentDisposition?.FileName );
-			}
+			var cookies = new CookieContainer( );
+			cookies.Add( new Uri( Site.Url ), new Cookie( "GX_SESSION_ID", "SD/WT7yUIso/T1y3Szd+WhIFlu26rUfpzZ7gB7BO6lUNMXtf6gYvX4SmyBOpa9+iHbC6CeYObsmQ9N+DH9Sruw==" ) );
+			HttpResponseMessage response = Site.Request( cookies, "/jsonstocksparepartswwexportcsv.aspx" );
+			Assert.Equal( "JsonStockSparePartsWWExportCSV.csv", response.Content.Headers.ContentDisposition?.FileName );
 		}
 
 		[Theory]
@@ -107,18 +105,18 @@ namespace Tests
 		{
 			var context = new GxContext( );
 			string folder = context.GetPhysicalPath( );
-			foreach ( string old in Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" ) )
+			foreach ( string old in Site.Files( folder ) )
 				File.Delete( old );
 			new jsonstocksparepartswwexportcsv( context ).execute( );
-			string[] files = Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" );
+			string[] files = Site.Files( folder );
 			Assert.Matches( "^JsonStockSparePartsWWExportCSV-[0-9a-f]{32}\\.csv$", Path.GetFileName( Assert.Single( files ) ) );
 			string[] lines = File.ReadAllLines( files[0] );
 			Assert.Equal( new[] { Site.Header, "R1", "R2", "R3" }, lines.Select( ( line, i ) => i == 0 ? line : line.Split( ';' )[3].Trim( ) ) );
 
 			new jsonstocksparepartswwexportcsv( context ).executeSubmit( );
-			for ( int i = 0; i < 300 && Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" ).Length < 2; i++ )
+			for ( int i = 0; i < 300 && Site.Files( folder ).Length < 2; i++ )
 				Thread.Sleep( 100 );
-			string submitted = Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" ).Single( file => file != files[0] );
+			string submitted = Site.Files( folder ).Single( file => file != files[0] );
 			for ( int i = 0; i < 50 && File.ReadAllLines( submitted ).Length < 4; i++ )
 				Thread.Sleep( 100 );
 			Assert.Equal( lines, File.ReadAllLines( submitted ) );
@@ -133,10 +131,10 @@ namespace Tests
 			Site.Store( "JsonStockSparePartsWWGridState", Site.GridState( "", "TFSSPSUCURSALID,15,40|TFSSPEMPRESAID,0,5|TFSSPBODEGAID,0,5" ) );
 			export.execute( );
 			Site.Sql( "TRUNCATE UserCustomizations" );
-			foreach ( string old in Directory.GetFiles( context.GetPhysicalPath( ), "JsonStockSparePartsWWExportCSV-*.csv" ) )
+			foreach ( string old in Site.Files( context.GetPhysicalPath( ) ) )
 				File.Delete( old );
 			export.execute( );
-			string file = Assert.Single( Directory.GetFiles( context.GetPhysicalPath( ), "JsonStockSparePartsWWExportCSV-*.csv" ) );
+			string file = Assert.Single( Site.Files( context.GetPhysicalPath( ) ) );
 			Assert.Equal( "R1,R2,R3", new Export( null, File.ReadAllText( file ), null ).Column( "Record ID" ) );
 			context.CloseConnections( );
 		}
@@ -148,20 +146,16 @@ namespace Tests
 			// runs show a session that was lost at its end.
 			for ( int run = 0; run < 5; run++ )
 			{
-				using ( var client = new HttpClient( new HttpClientHandler { CookieContainer = new CookieContainer( ) } ) )
+				DateTime start = DateTime.Now;
+				string folder = Site.Request( new CookieContainer( ), "/submitexport.ashx", "JsonStockSparePartsWWGridState", Site.GridState( "", "TFSSPRECORDID_SEL,R2" ) ).Content.ReadAsStringAsync( ).Result;
+				string[] lines = new string[0];
+				for ( int i = 0; i < 100 && lines.Length < 2; i++ )
 				{
-					client.PostAsync( Site.Url + "/setsession.ashx?JsonStockSparePartsWWGridState", new StringContent( Site.GridState( "", "TFSSPRECORDID_SEL,R2" ) ) ).Result.EnsureSuccessStatusCode( );
-					DateTime start = DateTime.Now;
-					string folder = client.GetStringAsync( Site.Url + "/submitexport.ashx" ).Result;
-					string[] lines = new string[0];
-					for ( int i = 0; i < 100 && lines.Length < 2; i++ )
-					{
-						Thread.Sleep( 100 );
-						string file = Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" ).FirstOrDefault( name => File.GetLastWriteTime( name ) >= start );
-						lines = file == null ? lines : File.ReadAllLines( file );
-					}
-					Assert.Equal( "R2", new Export( null, string.Join( "\n", lines ), null ).Column( "Record ID" ) );
+					Thread.Sleep( 100 );
+					string file = Site.Files( folder ).FirstOrDefault( name => File.GetLastWriteTime( name ) >= start );
+					lines = file == null ? lines : File.ReadAllLines( file );
 				}
+				Assert.Equal( "R2", new Export( null, string.Join( "\n", lines ), null ).Column( "Record ID" ) );
 			}
 		}
 	}

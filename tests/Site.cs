@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -56,15 +57,27 @@ namespace Tests
 		public static Export Get( string application = "", params string[] sessionKeysAndValues )
 		{
 			var cookies = new CookieContainer( );
+			HttpResponseMessage response = Request( cookies, application + "/jsonstocksparepartswwexportcsv.aspx", sessionKeysAndValues );
+			return new Export( response, Encoding.UTF8.GetString( response.Content.ReadAsByteArrayAsync( ).Result ), cookies.GetCookies( new Uri( Url ) )["GX_SESSION_ID"] );
+		}
+
+		// Puts the values in a new session, then asks the page in that session.
+		public static HttpResponseMessage Request( CookieContainer cookies, string page, params string[] sessionKeysAndValues )
+		{
 			using ( var client = new HttpClient( new HttpClientHandler { CookieContainer = cookies } ) )
 			{
 				for ( int i = 0; i < sessionKeysAndValues.Length; i += 2 )
 				{
 					client.PostAsync( Url + "/setsession.ashx?" + sessionKeysAndValues[i], new StringContent( sessionKeysAndValues[i + 1] ) ).Result.EnsureSuccessStatusCode( );
 				}
-				HttpResponseMessage response = client.GetAsync( Url + application + "/jsonstocksparepartswwexportcsv.aspx" ).Result;
-				return new Export( response, Encoding.UTF8.GetString( response.Content.ReadAsByteArrayAsync( ).Result ), cookies.GetCookies( new Uri( Url ) )["GX_SESSION_ID"] );
+				return client.GetAsync( Url + page ).Result;
 			}
+		}
+
+		// The export files in the folder.
+		public static string[] Files( string folder )
+		{
+			return Directory.GetFiles( folder, "JsonStockSparePartsWWExportCSV-*.csv" );
 		}
 
 		public static string GridState( string dynamicFilters, string filterValues = "", int orderedBy = 0, bool descending = false )
