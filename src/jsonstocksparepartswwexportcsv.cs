@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
 			{
 				if (true) return;
 			}
-			AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(1));
+			AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(1);
 			AV31DynamicFiltersSelector1 = AV45GridStateDynamicFilter.gxTpr_Selected;
 			// A selector that matches none of these branches is still kept in the selector
 			// variable, but no operator or value is copied for it.
@@ -260,7 +260,7 @@ namespace GeneXus.Programs {
 			// The flag is set only after the count check passes, so the second filter counts as
 			// enabled only when an entry exists for it.
 			AV35DynamicFiltersEnabled2 = true;
-			AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(2));
+			AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(2);
 			AV36DynamicFiltersSelector2 = AV45GridStateDynamicFilter.gxTpr_Selected;
 			if ( StringUtil.StrCmp(AV36DynamicFiltersSelector2, "CCSGRUPOID") == 0 )
 			{
@@ -305,7 +305,7 @@ namespace GeneXus.Programs {
 			// The third filter follows the same rule: it is enabled only when a third entry
 			// exists.
 			AV40DynamicFiltersEnabled3 = true;
-			AV45GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV47GridState.gxTpr_Dynamicfilters.Item(3));
+			AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(3);
 			AV41DynamicFiltersSelector3 = AV45GridStateDynamicFilter.gxTpr_Selected;
 			if ( StringUtil.StrCmp(AV41DynamicFiltersSelector3, "CCSGRUPOID") == 0 )
 			{
@@ -460,14 +460,14 @@ namespace GeneXus.Programs {
 			AV127GXV1 = 1;
 			while ( AV127GXV1 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 			{
-				AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV127GXV1));
+				AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV127GXV1);
 				if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 				{
 					// Each visible title is prefixed with ";", and semicolons inside it become
 					// commas, so one title cannot split into two fields.
 					AV15TextFileLine = AV15TextFileLine + ";" + StringUtil.StringReplace( AV18ColumnsSelector_Column.gxTpr_Displayname, ";", ",");
 				}
-				AV127GXV1 = (int)(AV127GXV1+1);
+				AV127GXV1 = AV127GXV1+1;
 			}
 			// Substring from position 2 (1-based) drops the leading ";". For example,
 			// ";Pais;Sistema" becomes "Pais;Sistema". If no column is visible, the line stays
@@ -777,7 +777,7 @@ namespace GeneXus.Programs {
 				AV185GXV2 = 1;
 				while ( AV185GXV2 <= AV16ColumnsSelector.gxTpr_Columns.Count )
 				{
-					AV18ColumnsSelector_Column = ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV16ColumnsSelector.gxTpr_Columns.Item(AV185GXV2));
+					AV18ColumnsSelector_Column = AV16ColumnsSelector.gxTpr_Columns.Item(AV185GXV2);
 					if ( AV18ColumnsSelector_Column.gxTpr_Isvisible )
 					{
 						// A separator goes before every visible column except the first, so rows
@@ -809,7 +809,7 @@ namespace GeneXus.Programs {
 							// Str with length 10 and 0 decimals writes the number with no decimal
 							// part in a 10-character field. For example, 42 is written as eight
 							// spaces followed by "42".
-							AV15TextFileLine += StringUtil.Str( (decimal)(A13SSPSucursalId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A13SSPSucursalId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPRecordId") == 0 )
 						{
@@ -826,7 +826,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPEmpresaId") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A183SSPEmpresaId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A183SSPEmpresaId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPSucursal") == 0 )
 						{
@@ -836,7 +836,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPBodegaId") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A188SSPBodegaId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A188SSPBodegaId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCodigo_Repuesto") == 0 )
 						{
@@ -847,7 +847,7 @@ namespace GeneXus.Programs {
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSP_Homologado") == 0 )
 						{
 							// Width 1 holds a single digit, so a value of 1 is written as "1".
-							AV15TextFileLine += StringUtil.Str( (decimal)(A1019SSP_Homologado), 1, 0);
+							AV15TextFileLine += StringUtil.Str( A1019SSP_Homologado, 1, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCargaFecha") == 0 )
 						{
@@ -867,7 +867,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPSucursalComunaId") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A186SSPSucursalComunaId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A186SSPSucursalComunaId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPSucursalComuna") == 0 )
 						{
@@ -883,7 +883,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPUbicacionId") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A190SSPUbicacionId), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A190SSPUbicacionId, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPUbicacion") == 0 )
 						{
@@ -899,7 +899,7 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCantidad_Repuesto") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A194SSPCantidad_Repuesto), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A194SSPCantidad_Repuesto, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPGrupo_Repuesto") == 0 )
 						{
@@ -915,11 +915,11 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCUP") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A197SSPCUP), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A197SSPCUP, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPPrecio_Venta") == 0 )
 						{
-							AV15TextFileLine += StringUtil.Str( (decimal)(A198SSPPrecio_Venta), 10, 0);
+							AV15TextFileLine += StringUtil.Str( A198SSPPrecio_Venta, 10, 0);
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPFecha_Ultima_Compra") == 0 )
 						{
@@ -932,9 +932,9 @@ namespace GeneXus.Programs {
 						// The counter goes up even when the column name matches none of the
 						// branches above. Such a column yields an empty field but still takes its
 						// separator, so a row always has as many fields as the header.
-						AV25VisibleColumnCount = (long)(AV25VisibleColumnCount+1);
+						AV25VisibleColumnCount = AV25VisibleColumnCount+1;
 					}
-					AV185GXV2 = (int)(AV185GXV2+1);
+					AV185GXV2 = AV185GXV2+1;
 				}
 				/* Execute user subroutine: 'ENDEXPORTROW' */
 				S182 ();
@@ -1038,7 +1038,7 @@ namespace GeneXus.Programs {
 			// wins.
 			while ( AV186GXV3 <= AV47GridState.gxTpr_Filtervalues.Count )
 			{
-				AV48GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV47GridState.gxTpr_Filtervalues.Item(AV186GXV3));
+				AV48GridStateFilterValue = AV47GridState.gxTpr_Filtervalues.Item(AV186GXV3);
 				if ( StringUtil.StrCmp(AV48GridStateFilterValue.gxTpr_Name, "TFTBCOUNTRY") == 0 )
 				{
 					AV49TFtbCountry = AV48GridStateFilterValue.gxTpr_Value;
@@ -1119,7 +1119,7 @@ namespace GeneXus.Programs {
 				{
 					AV100TFSSPCargaHora_Sel = AV48GridStateFilterValue.gxTpr_Value;
 				}
-				AV186GXV3 = (int)(AV186GXV3+1);
+				AV186GXV3 = AV186GXV3+1;
 			}
 			/* Execute user subroutine: 'PROCESSDYNAMICFILTERS' */
 			S131 ();

@@ -33,8 +33,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
 			AV11GXV1 = 1;
 			while ( AV11GXV1 <= AV8StoredColumnsSelector.gxTpr_Columns.Count )
 			{
-				AV10MaxOrder = (short)(Math.Max( AV10MaxOrder, AV8StoredColumnsSelector.gxTpr_Columns.Item(AV11GXV1).gxTpr_Order));
-				AV11GXV1 = (int)(AV11GXV1+1);
+				AV10MaxOrder = Math.Max( AV10MaxOrder, AV8StoredColumnsSelector.gxTpr_Columns.Item(AV11GXV1).gxTpr_Order);
+				AV11GXV1 = AV11GXV1+1;
 			}
 			AV12GXV2 = 1;
 			while ( AV12GXV2 <= AV9ColumnsSelector.gxTpr_Columns.Count )
@@ -51,21 +51,21 @@ namespace GeneXus.Programs.wwpbaseobjects {
 						AV13Column.gxTpr_Order = AV15StoredColumn.gxTpr_Order;
 						AV14Found = true;
 					}
-					AV11GXV1 = (int)(AV11GXV1+1);
+					AV11GXV1 = AV11GXV1+1;
 				}
 				if ( ! AV14Found )
 				{
 					AV13Column.gxTpr_Isvisible = true;
 					AV13Column.gxTpr_Order = (short)(AV10MaxOrder+AV12GXV2);
 				}
-				AV12GXV2 = (int)(AV12GXV2+1);
+				AV12GXV2 = AV12GXV2+1;
 			}
 			AV9ColumnsSelector.gxTpr_Columns.Sort("Order");
 			AV12GXV2 = 1;
 			while ( AV12GXV2 <= AV9ColumnsSelector.gxTpr_Columns.Count )
 			{
 				AV9ColumnsSelector.gxTpr_Columns.Item(AV12GXV2).gxTpr_Order = (short)(AV12GXV2);
-				AV12GXV2 = (int)(AV12GXV2+1);
+				AV12GXV2 = AV12GXV2+1;
 			}
 		}
 
