@@ -117,11 +117,7 @@ namespace GeneXus.Programs {
 		/// </summary>
 		void executePrivate( )
 		{
-			// GXt_boolean1 is an out argument, so the value assigned to it here does not affect
-			// the check.
-			GXt_boolean1 = AV8IsAuthorized;
-			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "jsonstocksparepartsww_Execute", out  GXt_boolean1) ;
-			AV8IsAuthorized = GXt_boolean1;
+			new GeneXus.Programs.wwpbaseobjects.secgamisauthbyfunctionalitykey(context ).execute(  "jsonstocksparepartsww_Execute", out  AV8IsAuthorized) ;
 			if ( AV8IsAuthorized )
 			{
 				new GeneXus.Programs.wwpbaseobjects.loadwwpcontext(context ).execute( out  AV9WWPContext) ;
@@ -499,9 +495,7 @@ namespace GeneXus.Programs {
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "SSP_Homologado",  "",  "Homologado",  true,  "") ;
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "SSPCargaFecha",  "",  "Carga Fecha",  true,  "") ;
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context ).execute( ref  AV16ColumnsSelector,  "SSPCargaHora",  "",  "Carga Hora",  true,  "") ;
-			GXt_char2 = AV21UserCustomValue;
-			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "JsonStockSparePartsWWColumnsSelector", out  GXt_char2) ;
-			AV21UserCustomValue = GXt_char2;
+			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "JsonStockSparePartsWWColumnsSelector", out  AV21UserCustomValue) ;
 			// A blank or whitespace-only stored value means there is no saved layout, and the
 			// defaults stay as built.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21UserCustomValue)) )
@@ -664,30 +658,18 @@ namespace GeneXus.Programs {
 			// to the field's fixed width. For example "AB" with width 20 becomes "AB" followed by
 			// 18 "%" characters, which matches any value that starts with "AB".
 			lV131Jsonstocksparepartswwds_3_ccsgrupoid1 = StringUtil.PadR( StringUtil.RTrim( AV131Jsonstocksparepartswwds_3_ccsgrupoid1), 20, "%");
-			lV131Jsonstocksparepartswwds_3_ccsgrupoid1 = StringUtil.PadR( StringUtil.RTrim( AV131Jsonstocksparepartswwds_3_ccsgrupoid1), 20, "%");
 			// Variable-length text gets a single trailing "%" instead of padding, so "Norte"
 			// becomes "Norte%", a starts-with match.
 			lV132Jsonstocksparepartswwds_4_sspbodega1 = StringUtil.Concat( StringUtil.RTrim( AV132Jsonstocksparepartswwds_4_sspbodega1), "%", "");
-			lV132Jsonstocksparepartswwds_4_sspbodega1 = StringUtil.Concat( StringUtil.RTrim( AV132Jsonstocksparepartswwds_4_sspbodega1), "%", "");
-			lV134Jsonstocksparepartswwds_6_ssprecordid1 = StringUtil.PadR( StringUtil.RTrim( AV134Jsonstocksparepartswwds_6_ssprecordid1), 30, "%");
 			lV134Jsonstocksparepartswwds_6_ssprecordid1 = StringUtil.PadR( StringUtil.RTrim( AV134Jsonstocksparepartswwds_6_ssprecordid1), 30, "%");
 			lV138Jsonstocksparepartswwds_10_sspcargahora1 = StringUtil.PadR( StringUtil.RTrim( AV138Jsonstocksparepartswwds_10_sspcargahora1), 8, "%");
-			lV138Jsonstocksparepartswwds_10_sspcargahora1 = StringUtil.PadR( StringUtil.RTrim( AV138Jsonstocksparepartswwds_10_sspcargahora1), 8, "%");
-			lV142Jsonstocksparepartswwds_14_ccsgrupoid2 = StringUtil.PadR( StringUtil.RTrim( AV142Jsonstocksparepartswwds_14_ccsgrupoid2), 20, "%");
 			lV142Jsonstocksparepartswwds_14_ccsgrupoid2 = StringUtil.PadR( StringUtil.RTrim( AV142Jsonstocksparepartswwds_14_ccsgrupoid2), 20, "%");
 			lV143Jsonstocksparepartswwds_15_sspbodega2 = StringUtil.Concat( StringUtil.RTrim( AV143Jsonstocksparepartswwds_15_sspbodega2), "%", "");
-			lV143Jsonstocksparepartswwds_15_sspbodega2 = StringUtil.Concat( StringUtil.RTrim( AV143Jsonstocksparepartswwds_15_sspbodega2), "%", "");
-			lV145Jsonstocksparepartswwds_17_ssprecordid2 = StringUtil.PadR( StringUtil.RTrim( AV145Jsonstocksparepartswwds_17_ssprecordid2), 30, "%");
 			lV145Jsonstocksparepartswwds_17_ssprecordid2 = StringUtil.PadR( StringUtil.RTrim( AV145Jsonstocksparepartswwds_17_ssprecordid2), 30, "%");
 			lV149Jsonstocksparepartswwds_21_sspcargahora2 = StringUtil.PadR( StringUtil.RTrim( AV149Jsonstocksparepartswwds_21_sspcargahora2), 8, "%");
-			lV149Jsonstocksparepartswwds_21_sspcargahora2 = StringUtil.PadR( StringUtil.RTrim( AV149Jsonstocksparepartswwds_21_sspcargahora2), 8, "%");
-			lV153Jsonstocksparepartswwds_25_ccsgrupoid3 = StringUtil.PadR( StringUtil.RTrim( AV153Jsonstocksparepartswwds_25_ccsgrupoid3), 20, "%");
 			lV153Jsonstocksparepartswwds_25_ccsgrupoid3 = StringUtil.PadR( StringUtil.RTrim( AV153Jsonstocksparepartswwds_25_ccsgrupoid3), 20, "%");
 			lV154Jsonstocksparepartswwds_26_sspbodega3 = StringUtil.Concat( StringUtil.RTrim( AV154Jsonstocksparepartswwds_26_sspbodega3), "%", "");
-			lV154Jsonstocksparepartswwds_26_sspbodega3 = StringUtil.Concat( StringUtil.RTrim( AV154Jsonstocksparepartswwds_26_sspbodega3), "%", "");
 			lV156Jsonstocksparepartswwds_28_ssprecordid3 = StringUtil.PadR( StringUtil.RTrim( AV156Jsonstocksparepartswwds_28_ssprecordid3), 30, "%");
-			lV156Jsonstocksparepartswwds_28_ssprecordid3 = StringUtil.PadR( StringUtil.RTrim( AV156Jsonstocksparepartswwds_28_ssprecordid3), 30, "%");
-			lV160Jsonstocksparepartswwds_32_sspcargahora3 = StringUtil.PadR( StringUtil.RTrim( AV160Jsonstocksparepartswwds_32_sspcargahora3), 8, "%");
 			lV160Jsonstocksparepartswwds_32_sspcargahora3 = StringUtil.PadR( StringUtil.RTrim( AV160Jsonstocksparepartswwds_32_sspcargahora3), 8, "%");
 			// The width here is 3, so "CL" becomes "CL%".
 			lV161Jsonstocksparepartswwds_33_tftbcountry = StringUtil.PadR( StringUtil.RTrim( AV161Jsonstocksparepartswwds_33_tftbcountry), 3, "%");
@@ -789,18 +771,14 @@ namespace GeneXus.Programs {
 						}
 						if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "tbCountry") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							// Semicolons inside the value are turned into commas first, so the
 							// text cannot open an extra field. The result then goes through
-							// wwp_export_securetext. GXt_char2 is an out argument, so the value
-							// assigned to it on the line above is not an input; only the returned
-							// text is appended.
+							// wwp_export_securetext, and the text it returns is appended.
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1tbCountry, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "CCSGrupoID") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A2CCSGrupoID, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -813,7 +791,6 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPRecordId") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A12SSPRecordId, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -830,7 +807,6 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPSucursal") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A185SSPSucursal, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -840,7 +816,6 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCodigo_Repuesto") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A192SSPCodigo_Repuesto, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -855,13 +830,11 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPCargaHora") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A1167SSPCargaHora, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPNombre_Empresa") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A184SSPNombre_Empresa, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -871,13 +844,11 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPSucursalComuna") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A187SSPSucursalComuna, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPBodega") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A189SSPBodega, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -887,13 +858,11 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPUbicacion") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A191SSPUbicacion, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPDescripcion_Repuesto") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A193SSPDescripcion_Repuesto, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -903,13 +872,11 @@ namespace GeneXus.Programs {
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPGrupo_Repuesto") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A195SSPGrupo_Repuesto, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
 						else if ( StringUtil.StrCmp(AV18ColumnsSelector_Column.gxTpr_Columnname, "SSPMarca_Repuesto") == 0 )
 						{
-							GXt_char2 = AV15TextFileLine;
 							new GeneXus.Programs.wwpbaseobjects.wwp_export_securetext(context ).execute(  StringUtil.StringReplace( A196SSPMarca_Repuesto, ";", ","), out  GXt_char2) ;
 							AV15TextFileLine += GXt_char2;
 						}
@@ -1512,7 +1479,6 @@ namespace GeneXus.Programs {
 		private bool entryPointCalled ;
 		private bool toggleJsOutput ;
 		private bool AV8IsAuthorized ;
-		private bool GXt_boolean1 ;
 		private bool returnInSub ;
 		private bool AV35DynamicFiltersEnabled2 ;
 		private bool AV40DynamicFiltersEnabled3 ;
