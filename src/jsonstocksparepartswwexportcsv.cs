@@ -128,35 +128,35 @@ namespace GeneXus.Programs {
 				if ( returnInSub )
 				{
 					this.cleanup();
-					if (true) return;
+					return;
 				}
 				/* Execute user subroutine: 'LOADGRIDSTATE' */
 				S201 ();
 				if ( returnInSub )
 				{
 					this.cleanup();
-					if (true) return;
+					return;
 				}
 				/* Execute user subroutine: 'LOADCOLUMNSSELECTOR' */
 				S141 ();
 				if ( returnInSub )
 				{
 					this.cleanup();
-					if (true) return;
+					return;
 				}
 				/* Execute user subroutine: 'EXPORTGRIDDATA' */
 				S161 ();
 				if ( returnInSub )
 				{
 					this.cleanup();
-					if (true) return;
+					return;
 				}
 				/* Execute user subroutine: 'EXPORTFILE' */
 				S191 ();
 				if ( returnInSub )
 				{
 					this.cleanup();
-					if (true) return;
+					return;
 				}
 			}
 			// Follows any redirect requested during the steps, then clears the location so it is
@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
 			// initialize left them.
 			if ( AV47GridState.gxTpr_Dynamicfilters.Count < 1 )
 			{
-				if (true) return;
+				return;
 			}
 			AV45GridStateDynamicFilter = AV47GridState.gxTpr_Dynamicfilters.Item(1);
 			AV31DynamicFiltersSelector1 = AV45GridStateDynamicFilter.gxTpr_Selected;
@@ -251,7 +251,7 @@ namespace GeneXus.Programs {
 			}
 			if ( AV47GridState.gxTpr_Dynamicfilters.Count < 2 )
 			{
-				if (true) return;
+				return;
 			}
 			// The flag is set only after the count check passes, so the second filter counts as
 			// enabled only when an entry exists for it.
@@ -296,7 +296,7 @@ namespace GeneXus.Programs {
 			}
 			if ( AV47GridState.gxTpr_Dynamicfilters.Count < 3 )
 			{
-				if (true) return;
+				return;
 			}
 			// The third filter follows the same rule: it is enabled only when a third entry
 			// exists.
@@ -750,7 +750,7 @@ namespace GeneXus.Programs {
 				if ( returnInSub )
 				{
 					pr_default.close(0);
-					if (returnInSub) return;
+					return;
 				}
 				// This walks the same column list as the header loop in S141, in the same sorted
 				// order and with the same Isvisible test, so each value lands under its title. If
@@ -908,7 +908,7 @@ namespace GeneXus.Programs {
 				if ( returnInSub )
 				{
 					pr_default.close(0);
-					if (returnInSub) return;
+					return;
 				}
 				// The line is written only after ENDEXPORTROW, so that hook sees the finished line
 				// before it goes to the file.
@@ -975,7 +975,7 @@ namespace GeneXus.Programs {
 					context.wjLoc = "";
 				}
 				returnInSub = true;
-				if (true) return;
+				return;
 			}
 		}
 
