@@ -1236,7 +1236,6 @@ namespace GeneXus.Programs {
 			AV99TFSSPCargaHora = "";
 			AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel = "";
 			AV100TFSSPCargaHora_Sel = "";
-			scmdbuf = "";
 			lV131Jsonstocksparepartswwds_3_ccsgrupoid1 = "";
 			lV132Jsonstocksparepartswwds_4_sspbodega1 = "";
 			lV134Jsonstocksparepartswwds_6_ssprecordid1 = "";
@@ -1366,7 +1365,6 @@ namespace GeneXus.Programs {
 		private short AV96TFSSP_Homologado_To ;
 		private short A1019SSP_Homologado ;
 		private short AV29OrderedBy ;
-		private int AV14Random ;
 		private int AV127GXV1 ;
 		private int AV185GXV2 ;
 		private int AV186GXV3 ;
@@ -1433,7 +1431,6 @@ namespace GeneXus.Programs {
 		private string AV99TFSSPCargaHora ;
 		private string AV184Jsonstocksparepartswwds_56_tfsspcargahora_sel ;
 		private string AV100TFSSPCargaHora_Sel ;
-		private string scmdbuf ;
 		private string lV131Jsonstocksparepartswwds_3_ccsgrupoid1 ;
 		private string lV134Jsonstocksparepartswwds_6_ssprecordid1 ;
 		private string lV138Jsonstocksparepartswwds_10_sspcargahora1 ;
